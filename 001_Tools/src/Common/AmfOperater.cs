@@ -21,6 +21,29 @@ namespace Tools.Common
         {
             return AmfBytes2int(bytes, 1);
         }
+
+        /// <summary>
+        /// 从offset解析AMF3的U29整数：前三个字节各取7位（最高位表示后续），第四个字节取8位，按29位符号扩展
+        /// </summary>
+        public static int AmfBytes2int(byte[] bytes, int offset)
+        {
+            int value = 0;
+            for (int i = 0; i < 4; i++)
+            {
+                byte b = bytes[offset + i];
+                if (i == 3)
+                {
+                    value = (value << 8) | b;
+                    break;
+                }
+                value = (value << 7) | (b & 0x7F);
+                if ((b & 0x80) == 0)
+                {
+                    break;
+                }
+            }
+            return (value << 3) >> 3;
+        }
         #endregion
     }
 }

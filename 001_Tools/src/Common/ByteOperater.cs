@@ -1,4 +1,5 @@
 using System.Security.Cryptography;
+using System.Text;
 
 namespace Tools.Common
 {
@@ -41,6 +42,16 @@ namespace Tools.Common
         public static byte[] String2Byte(string str)
         {
             return String2Byte(str, "UTF-8");
+        }
+
+        public static string Byte2string(byte[] bytes, string type, int ptr, int length)
+        {
+            return Encoding.GetEncoding(type).GetString(bytes, ptr, length);
+        }
+
+        public static byte[] String2Byte(string str, string type)
+        {
+            return Encoding.GetEncoding(type).GetBytes(str);
         }
     }
 }

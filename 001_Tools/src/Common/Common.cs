@@ -66,5 +66,58 @@ namespace Tools.Common
         {
             return PositionOfTodayDuration(DateTime.Now, hour, minute);
         }
+
+        /// <summary>
+        /// 1970-01-01 00:00（本地时间）
+        /// </summary>
+        private static readonly DateTime _epoch = new DateTime(1970, 1, 1);
+
+        /// <summary>
+        /// 获取总时间(毫秒)
+        /// </summary>
+        public static long GetTimestamp(DateTime time)
+        {
+            return (long)(time - _epoch).TotalMilliseconds;
+        }
+
+        /// <summary>
+        /// 获取总时间(秒)
+        /// </summary>
+        public static int GetSecondTimestamp(DateTime time)
+        {
+            return (int)(time - _epoch).TotalSeconds;
+        }
+
+        /// <summary>
+        /// 总时间(秒)转换为时间
+        /// </summary>
+        public static DateTime Timestamp2DateTime(int second)
+        {
+            return _epoch.AddSeconds(second);
+        }
+
+        /// <summary>
+        /// 获取总时间(整小时)
+        /// </summary>
+        public static int GetHourTimestamp(DateTime time)
+        {
+            return GetSecondTimestamp(time) / 3600;
+        }
+
+        /// <summary>
+        /// 第二天hour点整
+        /// </summary>
+        public static DateTime GetNextDayHourTime(int hour, DateTime now)
+        {
+            return now.Date.AddDays(1).AddHours(hour);
+        }
+
+        /// <summary>
+        /// 从当天hour:minute到now经历的时间(秒)，之前为负
+        /// </summary>
+        public static int PositionOfTodayDuration(DateTime now, int hour, int minute)
+        {
+            return (int)(now - now.Date.AddHours(hour).AddMinutes(minute)).TotalSeconds;
+        }
     }
 }

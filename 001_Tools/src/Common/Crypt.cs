@@ -1,4 +1,7 @@
+using System;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
 
 namespace Tools.Common
 {
@@ -55,6 +58,78 @@ namespace Tools.Common
             // On return the result is the verification outcome, and message carries the text
             // explaining it.
             return RSAVerifyImplement(source, certPath, signature, ref message);
+        }
+        #endregion
+
+        #region DES加解密
+        /// <summary>
+        /// 由salt得到DES密钥（salt的MD5前8字节）
+        /// </summary>
+        public static byte[] GetKey(string salt)
+        {
+            return First8Bytes(salt);
+        }
+
+        /// <summary>
+        /// DES-CBC加密UTF-8原文，IV由uuid得到，返回大写十六进制密文
+        /// </summary>
+        public static string Encrypt(string source, byte[] key, string uuid)
+        {
+            using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+            using (ICryptoTransform encryptor = des.CreateEncryptor(key, First8Bytes(uuid)))
+            {
+                byte[] input = Encoding.UTF8.GetBytes(source);
+                return BitConverter.ToString(encryptor.TransformFinalBlock(input, 0, input.Length)).Replace("-", "");
+            }
+        }
+
+        /// <summary>
+        /// Encrypt的逆运算
+        /// </summary>
+        public static string Decrypt(string source, byte[] key, string uuid)
+        {
+            byte[] input = new byte[source.Length / 2];
+            for (int i = 0; i < input.Length; i++)
+            {
+                input[i] = Convert.ToByte(source.Substring(i * 2, 2), 16);
+            }
+            using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+            using (ICryptoTransform decryptor = des.CreateDecryptor(key, First8Bytes(uuid)))
+            {
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(input, 0, input.Length));
+            }
+        }
+
+        private static byte[] First8Bytes(string text)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                byte[] key = new byte[8];
+                Array.Copy(md5.ComputeHash(Encoding.UTF8.GetBytes(text)), key, 8);
+                return key;
+            }
+        }
+        #endregion
+
+        #region RSA校验签名实现
+        /// <summary>
+        /// 用证书文件中的RSA公钥校验签名（SHA1），message为结果或错误信息
+        /// </summary>
+        public static bool RSAVerifyImplement(byte[] source, string certPath, byte[] signature, ref string message)
+        {
+            try
+            {
+                X509Certificate2 cert = new X509Certificate2(certPath);
+                RSACryptoServiceProvider rsa = (RSACryptoServiceProvider)cert.PublicKey.Key;
+                bool result = rsa.VerifyData(source, "SHA1", signature);
+                message = result ? "签名校验成功" : "签名校验失败";
+                return result;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                return false;
+            }
         }
         #endregion
     }

@@ -4,10 +4,20 @@ using System.Drawing;
 
 namespace Tools.Log
 {
+    /// <summary>
+    /// 显示一行日志（文本及颜色）
+    /// </summary>
+    public delegate void ShowLog(string line, Color color);
+
     public partial class Log
     {
         private LoggerEventHandler _loggerEvent;
         private bool _isOutput;
+
+        public Log(string filename, string debugFilename)
+        {
+            _loggerEvent = new LoggerEventHandler(filename, debugFilename);
+        }
 
         /// <summary>
         /// 是否输出至日志文件
@@ -75,6 +85,31 @@ namespace Tools.Log
         public void AddLine(string line, string component, Define.ComponentType componentType, System.Drawing.Color color)
         {
             this.AddLine(line, component, componentType, Define.ErrorType.Ok, color);
+        }
+        /// <summary>
+        /// 是否记录Debug信息
+        /// </summary>
+        public bool IsTraceEnabled
+        {
+            get { return _loggerEvent.IsShowDebugLine; }
+        }
+        /// <summary>
+        /// 记录一行Debug信息（仅当IsShowDebugLine时）
+        /// </summary>
+        public void Trace(string line)
+        {
+            if (IsTraceEnabled)
+            {
+                _loggerEvent.Enqueue(new LoggerMessage(line, "", Define.ComponentType.User, Define.ErrorType.Ok, Color.Gray, true));
+            }
+        }
+        public void AddLine(string line, string component, Define.ComponentType componentType, Define.ErrorType errorType)
+        {
+            this.AddLine(line, component, componentType, errorType, errorType == Define.ErrorType.Error ? Color.Red : errorType == Define.ErrorType.Warning ? Color.Orange : Color.Black);
+        }
+        public void AddLine(string line, string component, Define.ComponentType componentType, Define.ErrorType errorType, Color color)
+        {
+            _loggerEvent.Enqueue(new LoggerMessage(line, component, componentType, errorType, color, false));
         }
         /// <summary>
         /// 关闭

@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.IO;
+using System.Text;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using Tools.Common;
@@ -50,7 +53,72 @@ namespace Tools.Log
             set { _logSocket = value; }
         }
 
+        internal LoggerEventHandler(string filename, string debugFilename)
+        {
+            _fileLog = filename;
+            _fileDebugLog = debugFilename;
+            loggerQueue = new Queue();
+            workerLogThread = new System.Threading.Thread(WriteLogProcess);
+            workerLogThread.IsBackground = true;
+            workerLogThread.Start();
+        }
+
+        internal void Enqueue(LoggerMessage message)
+        {
+            lock (loggerQueue)
+            {
+                loggerQueue.Enqueue(message);
+            }
+        }
+
+        /// <summary>
+        /// 结束日志线程（先写完已入队的日志）
+        /// </summary>
+        internal void Shutdown()
+        {
+            requestExit = true;
+            workerLogThread.Join();
+        }
+
         private void WriteLogProcess()
-        { }
+        {
+            while (true)
+            {
+                bool exit = requestExit;
+                while (true)
+                {
+                    LoggerMessage message;
+                    lock (loggerQueue)
+                    {
+                        if (loggerQueue.Count == 0)
+                        {
+                            break;
+                        }
+                        message = (LoggerMessage)loggerQueue.Dequeue();
+                    }
+                    string line = message.Time.ToString("yyyy-MM-dd HH:mm:ss") + " [" + message.ComponentType + "] "
+                        + (message.Component == "" ? "" : message.Component + ": ") + message.Message;
+                    if (message.IsDebug)
+                    {
+                        File.AppendAllText(_fileDebugLog, line + Environment.NewLine);
+                        continue;
+                    }
+                    OnShowLog?.Invoke(line, message.Color);
+                    if (_isOutput)
+                    {
+                        File.AppendAllText(_fileLog, line + Environment.NewLine);
+                    }
+                    if (_logSocket != null)
+                    {
+                        _logSocket.Send(Encoding.UTF8.GetBytes(line + Environment.NewLine));
+                    }
+                }
+                if (exit)
+                {
+                    return;
+                }
+                System.Threading.Thread.Sleep(50);
+            }
+        }
     }
 }

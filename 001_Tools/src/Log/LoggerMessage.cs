@@ -27,6 +27,17 @@ namespace Tools.Log
         /// </summary>
         private Color _color;
 
+        internal LoggerMessage(string message, string component, Define.ComponentType componentType, Define.ErrorType errorType, Color color, bool isDebug)
+        {
+            _message = message;
+            _component = component;
+            _componentType = componentType;
+            _errorType = errorType;
+            _color = color;
+            _isDebug = isDebug;
+            _time = DateTime.Now;
+        }
+
         internal string Message
         {
             get { return _message; }

@@ -9,7 +9,7 @@ namespace Tools.Config.Framework
     /// Each property maps to one XML child element. A section missing from the file leaves its
     /// property null, so check it before use.
     /// </summary>
-    public class ConfigTalretec : Config
+    public class ConfigTalretec : ConfigGame
     {
         /// <summary>
         /// The element strings are the file format. Changing one makes older files load that
