@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Net;
+using System.Text;
 using System.Drawing;
 using Tools.WebOperater.Framework;
 
@@ -196,6 +198,85 @@ namespace Tools.WebOperater
             // This can be read only after a response exists, because _resp is null before any
             // request has completed.
             get { return _resp.Headers; }
+        }
+        #endregion
+
+        #region 请求
+        /// <summary>
+        /// 按属性发送请求，填充输出（OutputContent、OutputContentBytes或OutputImage，RedirectUrl、Headers），然后调用GetCustomerOutput
+        /// </summary>
+        public void GetOutput()
+        {
+            ServicePointManager.ServerCertificateValidationCallback = CheckValidationResult;
+            Encoding encoding = Encoding.GetEncoding(_outputEncoder == OutputEncoder.GB2312 ? "gb2312" : "utf-8");
+            _req = (HttpWebRequest)WebRequest.Create(_url);
+            _req.Method = _method.ToString();
+            _req.AllowAutoRedirect = false;
+            if (!string.IsNullOrEmpty(WebConfiger.HTTP_ACCEPT))
+            {
+                _req.Accept = WebConfiger.HTTP_ACCEPT;
+            }
+            if (!string.IsNullOrEmpty(WebConfiger.HTTP_USER_AGENT))
+            {
+                _req.UserAgent = WebConfiger.HTTP_USER_AGENT;
+            }
+            if (!string.IsNullOrEmpty(_referer))
+            {
+                _req.Referer = _referer;
+            }
+            if (_isAddCookie)
+            {
+                _req.CookieContainer = new CookieContainer();
+                if (_cookies != null)
+                {
+                    _req.CookieContainer.Add(_req.RequestUri, _cookies);
+                }
+            }
+            if (_method == Method.POST)
+            {
+                byte[] body = _inputType == InputType.Byte ? _inputBytes : encoding.GetBytes(_inputStr);
+                string contentType = _inputType == InputType.Byte ? WebConfiger.HTTP_CONTENT_TYPE_AMF : WebConfiger.HTTP_CONTENT_TYPE_COMMON;
+                if (!string.IsNullOrEmpty(contentType))
+                {
+                    _req.ContentType = contentType;
+                }
+                _req.ContentLength = body.Length;
+                using (Stream stream = _req.GetRequestStream())
+                {
+                    stream.Write(body, 0, body.Length);
+                }
+            }
+
+            _resp = (HttpWebResponse)_req.GetResponse();
+            if (_isAddCookie)
+            {
+                if (_cookies == null)
+                {
+                    _cookies = new CookieCollection();
+                }
+                _cookies.Add(_resp.Cookies);
+            }
+            _redirectUrl = _resp.Headers["Location"];
+            MemoryStream content = new MemoryStream();
+            using (Stream stream = _resp.GetResponseStream())
+            {
+                stream.CopyTo(content);
+            }
+            _resp.Close();
+            switch (_outputType)
+            {
+                case OutputType.Common:
+                    _outputStr = encoding.GetString(content.ToArray());
+                    break;
+                case OutputType.Byte:
+                    _outputBytes = content.ToArray();
+                    break;
+                case OutputType.Image:
+                    content.Position = 0;
+                    _outputImg = Image.FromStream(content);
+                    break;
+            }
+            GetCustomerOutput();
         }
         #endregion
 

@@ -1,5 +1,8 @@
+using System;
+using System.IO;
 using System.Net.Sockets;
 using System.Collections.Generic;
+using Tools.Common;
 
 namespace Tools.TCPClient.Framework
 {
@@ -33,6 +36,68 @@ namespace Tools.TCPClient.Framework
             // This reflects the socket state as of the last send or receive, not a live check of
             // the connection.
             get { return tcpClient.Connected; }
+        }
+
+        public TcpConnClient(string host, int port)
+        {
+            _host4 = host;
+            _port4 = port;
+            tcpClient = new TcpClient();
+        }
+
+        /// <summary>
+        /// 连接并启动接收线程；连接失败时抛出SocketException
+        /// </summary>
+        public void Connect()
+        {
+            tcpClient.Connect(_host4, _port4);
+            ns = tcpClient.GetStream();
+            workerRevcThread = new System.Threading.Thread(RecvProcess);
+            workerRevcThread.IsBackground = true;
+            workerRevcThread.Start();
+        }
+
+        public void Send(byte[] bytes)
+        {
+            ns.Write(bytes, 0, bytes.Length);
+        }
+
+        public void Close()
+        {
+            requestExit = true;
+            tcpClient.Close();
+        }
+
+        /// <summary>
+        /// 接收线程：每次收到的数据交给ProcessBytes，同时作为文本交给ProcessText；对方关闭时触发OnDisconnected
+        /// </summary>
+        private void RecvProcess()
+        {
+            byte[] buffer = new byte[4096];
+            while (true)
+            {
+                int count;
+                try
+                {
+                    count = ns.Read(buffer, 0, buffer.Length);
+                }
+                catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException)
+                {
+                    count = 0;
+                }
+                if (count == 0)
+                {
+                    if (!requestExit && OnDisconnected != null)
+                    {
+                        OnDisconnected();
+                    }
+                    return;
+                }
+                byte[] bytes = new byte[count];
+                Array.Copy(buffer, bytes, count);
+                ProcessBytes(bytes);
+                ProcessText(ByteOperater.Byte2string(bytes));
+            }
         }
 
         protected abstract void ProcessText(string recv);
