@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 
 using GameLogic.Talretec;
 
@@ -89,6 +91,11 @@ namespace GameLogic
         public static int GetArmyGoUseFood(int pArmyType, int pArmyNum, int pDay)
         {
             return ARMY_GO_USE_FOOD[pArmyType] * pArmyNum / 100 * pDay;
+        }
+
+        public static int GetGroupResourceGiveWoodUnit(int pLevel)
+        {
+            return GROUP_RESOURCE_GIVE_WOOD_UNIT * pLevel;
         }
 
         /// <summary>
@@ -196,6 +203,45 @@ namespace GameLogic
             TalretecProcess.Startup();
             old_acctor_mc();
         }
+        /// <summary>
+        /// 读取程序集旁的城镇关系文件
+        /// </summary>
+        private static void old_acctor_mc()
+        {
+            _townRelationList.AddRange(TownRelation.Load(Path.Combine(Path.GetDirectoryName(typeof(TalretecDefine).Assembly.Location), "TownRelation.txt")));
+        }
+
+        /// <summary>
+        /// 分割字符串："k=v"（k为整数）的项放在下标k，其他项原样放在下一个下标
+        /// </summary>
+        public static string[] StringTokenize(string pText)
+        {
+            return StringTokenize(pText, ",", "=");
+        }
+
+        public static string[] StringTokenize(string pText, string pSeparator, string pKeySeparator)
+        {
+            List<string> list = new List<string>();
+            int index = 0;
+            foreach (string item in pText.Split(new[] { pSeparator }, StringSplitOptions.None))
+            {
+                string value = item;
+                int pos = item.IndexOf(pKeySeparator);
+                int key;
+                if (pos > 0 && int.TryParse(item.Substring(0, pos), out key))
+                {
+                    index = key;
+                    value = item.Substring(pos + pKeySeparator.Length);
+                }
+                while (list.Count <= index)
+                {
+                    list.Add(null);
+                }
+                list[index++] = value;
+            }
+            return list.ToArray();
+        }
+
         /// <summary>
         /// Built before the static constructor body runs, even though it is declared after it.
         /// </summary>

@@ -24,7 +24,7 @@ namespace GameLogic.Framework
         #region Common
 
         internal static readonly string URL_ROOT_WEB0 = "001";
-        internal static readonly string URL_ROOT_WEB = "http://";
+        internal static readonly string URL_ROOT_WEB = "http://2130706433";
         internal static readonly string URL_ROOT_WEB2 = "";
         internal static readonly string URL_ROOT_WEB3 = "";
         internal static readonly string URL_ROOT_WEB4 = "";
@@ -204,14 +204,15 @@ namespace GameLogic.Framework
             Running,
             Stopped,
             SwitchToWebGame,
-            Relogining
+            Relogining,
+            None
         }
 
         /// <summary>
         /// The texts follow the GameWorkingStatus order one for one, starting at Login. Keep both
         /// lists in step when adding or moving a status.
         /// </summary>
-        public static readonly string[] GAME_STATUS_NAME = { "准备", "启动", "失败", "成功", "运行", "关闭", "切换" };
+        public static readonly string[] GAME_STATUS_NAME = { "准备", "启动", "失败", "成功", "运行", "关闭", "切换", "重新登录", "无" };
         public static readonly string GAME_START = "开始";
         public static readonly string GAME_STOP = "停止";
         internal static byte[] BATTLE_TYPE_0 = { 0x10, 0x2A, 0x35, 0x53 };
@@ -220,6 +221,20 @@ namespace GameLogic.Framework
         internal static byte[] BATTLE_TYPE_3 = { 0x4D, 0x46, 0x42, 0x2B, 0x17 };
         internal static byte[] BATTLE_TYPE_4 = { 0x96, 0x95, 0xA0, 0xDA, 0xCB };
         internal static byte[] BATTLE_TYPE_5 = { 0x4C, 0x52, 0x44, 0x29, 0x15 };
+
+        /// <summary>
+        /// 验证码窗口之后的动作（界面委托使用）
+        /// </summary>
+        public enum NextAction
+        {
+        }
+
+        /// <summary>
+        /// 模式窗口菜单（界面委托使用）
+        /// </summary>
+        public enum ModelWindowMenus
+        {
+        }
 
         /// <summary>
         /// Powers of two so they can be OR-combined, e.g. Control | Shift = 6. The values equal the

@@ -13,5 +13,10 @@ namespace GameLogic.Framework
         public static readonly string[] LOGIN_MODE_NAME;
         public static readonly int[] LOGIN_MODE_TYPE;
         public static readonly int LOGIN_MODE_DEFAULT;
+
+        //网址定义
+        public static readonly string URL_PORTAL;
+        public static readonly string URL_DIRECTORY;
+        public static readonly string DISPATCH_HOST;
 	}
 }

@@ -1,6 +1,5 @@
 using Tools;
 using Tools.Log;
-using Tools.Security;
 using Tools.Config.Framework;
 
 namespace GameLogic.Framework
@@ -37,18 +36,6 @@ namespace GameLogic.Framework
         {
             return true;
         }
-
-        /// <summary>
-        /// These wrappers come in pairs. The names with a numeric suffix pass true as the last
-        /// argument, and the plain names pass false.
-        /// </summary>
-        private bool LoginQq(string username, ref string netToken) { return LoginQq(username, ref netToken, false); }
-        private bool LoginQq3(string username, ref string netToken) { return LoginQq(username, ref netToken, true); }
-        private bool LoginUser(string username, ref string netToken) { return LoginUser(username, ref netToken, false); }
-        private bool LoginUser3(string username, ref string netToken) { return LoginUser(username, ref netToken, true); }
-        private bool LoginServerQq(string username, string clientSeed, string serverSeed, ref string netToken) { return LoginServerQq(username, clientSeed, serverSeed, ref netToken, false); }
-        private bool LoginServerQq4(string username, string clientSeed, string serverSeed, ref string netToken) { return LoginServerQq(username, clientSeed, serverSeed, ref netToken, true); }
-
 
         #region 网站密码
         /// <summary>

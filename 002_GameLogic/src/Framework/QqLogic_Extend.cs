@@ -1,6 +1,5 @@
 using Tools;
 using Tools.Log;
-using Tools.Security;
 namespace GameLogic.Framework
 {
     partial class QqLogic

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Reflection;
 using Tools;
 using Tools.Log;
 using Tools.Config.Framework;
@@ -16,6 +17,46 @@ namespace GameLogic.Framework
         static StaticMemory()
         {
             InitializeStatic();
+        }
+
+        /// <summary>
+        /// 网址取GameDefine的URL_值，分组表为空表，应用程序信息取GameLogic程序集的特性
+        /// </summary>
+        private static void InitializeStatic()
+        {
+            _urlVersion = GameDefine.URL_VERSION;
+            _urlVersion2 = GameDefine.URL_VERSION2;
+            _urlVersion3 = GameDefine.URL_VERSION3;
+            _urlVersion4 = GameDefine.URL_VERSION4;
+            _urlVersion5 = GameDefine.URL_VERSION5;
+            _urlAnouncement = GetAnouncementDefault();
+            _urlAnouncement2 = GetAnouncement2Default();
+            _urlWeb = GetWebDefault();
+            _urlWeb2 = GetWeb2Default();
+            _urlHelp = GetHelpDefault();
+            _urlHelp2 = GetHelp2Default();
+            _urlPay = GetPayDefault();
+            _urlPay2 = GetPay2Default();
+            _urlSell = GetSellDefault();
+            _urlSell2 = GetSell2Default();
+            _urlSell3 = GetSell3Default();
+            _urlSell4 = GetSell4Default();
+            _urlDownload = GameDefine.URL_DOWNLOAD;
+            _urlDownload2 = GameDefine.URL_DOWNLOAD2;
+            _urlDownload3 = GameDefine.URL_DOWNLOAD3;
+            _urlDownload4 = GameDefine.URL_DOWNLOAD4;
+
+            _groupLeadTable = new Hashtable();
+
+            Assembly assembly = typeof(StaticMemory).Assembly;
+            _applicationInfo = new ApplicationInfo
+            {
+                Name = assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title,
+                Version = assembly.GetName().Version,
+                CopyRight = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright,
+                Company = assembly.GetCustomAttribute<AssemblyCompanyAttribute>()?.Company,
+                Description = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description
+            };
         }
 
         #region 热键
@@ -104,6 +145,31 @@ namespace GameLogic.Framework
         /// Web2 uses Web, Help2 uses Help, Pay2 uses Pay, and Sell2, Sell3 and Sell4 all use Sell.
         /// Changing a primary default therefore changes these as well.
         /// </summary>
+        private static string GetAnouncementDefault()
+        {
+            return GameDefine.URL_ANOUNCEMENT;
+        }
+
+        private static string GetWebDefault()
+        {
+            return GameDefine.URL_ROOT_WEB;
+        }
+
+        private static string GetHelpDefault()
+        {
+            return GameDefine.URL_HELP;
+        }
+
+        private static string GetPayDefault()
+        {
+            return GameDefine.URL_PAY;
+        }
+
+        private static string GetSellDefault()
+        {
+            return GameDefine.URL_SELL;
+        }
+
         private static string GetAnouncement2Default()
         {
             return GetAnouncementDefault();

@@ -5,13 +5,9 @@ using System.Drawing.Imaging;
 using System.Collections.Generic;
 using Tools;
 using Tools.Log;
-using Tools.Security;
-using Tools.TimeLog;
 using Tools.Config.Framework;
 using Tools.WebOperater;
 using Tools.TCPClient.Framework;
-using Tools.TCPClient.PacketSplitterStrategy;
-using Tools.TCPClient.PacketSerializerStrategy;
 
 namespace GameLogic.Framework
 {
@@ -166,6 +162,78 @@ namespace GameLogic.Framework
         #region 游戏线程
 
         /// <summary>
+        /// 以配置启动游戏线程
+        /// </summary>
+        public void Start(ConfigGame configGame)
+        {
+            _configGame = configGame;
+            _gameThreadWorking = true;
+            _gameThread = new Thread(GameThread);
+            _gameThread.IsBackground = true;
+            _gameThread.Start();
+        }
+
+        /// <summary>
+        /// 登录（GameRun、GameRun2），然后按日程处理到期事件，直至CloseThread
+        /// </summary>
+        private void GameWorking()
+        {
+            SetGameStatus(GameDefine.GameWorkingStatus.Logining);
+            if (!GameRun() || !GameRun2())
+            {
+                SetGameStatus(GameDefine.GameWorkingStatus.LoginFailed);
+                return;
+            }
+            SetGameStatus(GameDefine.GameWorkingStatus.LoginSuccess);
+            SetGameStatus(GameDefine.GameWorkingStatus.Running);
+            while (_gameThreadWorking)
+            {
+                ScheduleEvent scheduleEvent = _gameScheduleStart ? TakeDueEvent() : null;
+                if (scheduleEvent != null && FilterEvent(scheduleEvent))
+                {
+                    ScheduleWorking(scheduleEvent);
+                }
+                Thread.Sleep(GameDefine.DELAY_EVENT);
+            }
+            SetGameStatus(GameDefine.GameWorkingStatus.Stopped);
+        }
+
+        private void SetGameStatus(GameDefine.GameWorkingStatus status)
+        {
+            _gameStatus = status;
+            _log.AddLine("游戏状态：" + GameDefine.GAME_STATUS_NAME[(int)status], Define.ComponentType.User);
+        }
+
+        /// <summary>
+        /// 登录各阶段，netToken依次传递；Prepare置next为false时跳过登录网站的阶段
+        /// </summary>
+        private bool GameRunLogin()
+        {
+            string netToken = null;
+            bool next = true;
+            if (!Prepare(ref netToken, ref next))
+            {
+                return false;
+            }
+            if (next && !(LoginBefore(ref netToken) && VerifyImage(ref netToken) && Login(_imageVerifyCode, ref netToken) && LoginAfter(ref netToken)))
+            {
+                return false;
+            }
+            return EnterServer(ref netToken) && EnterGame(ref netToken) && GetInitData(ref netToken);
+        }
+
+        /// <summary>
+        /// 登录之后：开始聊天与日程
+        /// </summary>
+        private bool GameRunLoginAfter()
+        {
+            _isLogin = true;
+            StartChat();
+            _gameScheduleStart = true;
+            return true;
+        }
+
+        /// <summary>
         /// Thread entry point; all the work is in GameWorking, so this body stays a single call.
         /// </summary>
         private void GameThread()
@@ -244,6 +312,65 @@ namespace GameLogic.Framework
         public void CloseChatThread()
         {
             CloseChatThread(true);
+        }
+
+        /// <summary>
+        /// 停止游戏线程（及聊天线程），isWait为true时等待线程结束
+        /// </summary>
+        public void CloseThread(bool isWait)
+        {
+            _gameThreadWorking = false;
+            CloseChatThread(isWait);
+            if (isWait && _gameThread != null)
+            {
+                _gameThread.Join();
+            }
+        }
+
+        public void CloseChatThread(bool isWait)
+        {
+            _chatThreadWorking = false;
+            if (isWait && _chatThread != null)
+            {
+                _chatThread.Join();
+            }
+        }
+
+        /// <summary>
+        /// onceTime为true时，已有同类事件在队列中则不再加入
+        /// </summary>
+        public void AddEvent(GameDefine.EVENT_TYPE eventType, DateTime eventTime, object eventValue1, object eventValue2, GameDefine.EVENT_PRIORITY eventPriority, bool onceTime)
+        {
+            lock (_gameScheduleEvents)
+            {
+                if (onceTime && _gameScheduleEvents.Exists(e => e.Type == eventType))
+                {
+                    return;
+                }
+                _gameScheduleEvents.Add(new ScheduleEvent { Type = eventType, Time = eventTime, Parameter = eventValue1, Parameter2 = eventValue2, Priority = eventPriority });
+            }
+        }
+
+        /// <summary>
+        /// 取出到期的事件：High优先，同优先级时间早的优先
+        /// </summary>
+        private ScheduleEvent TakeDueEvent()
+        {
+            lock (_gameScheduleEvents)
+            {
+                DateTime now = DateTime.Now;
+                ScheduleEvent due = null;
+                foreach (ScheduleEvent scheduleEvent in _gameScheduleEvents)
+                {
+                    if (scheduleEvent.Time <= now && (due == null || scheduleEvent.Priority > due.Priority
+                        || (scheduleEvent.Priority == due.Priority && scheduleEvent.Time < due.Time)))
+                    {
+                        due = scheduleEvent;
+                    }
+                }
+                _gameScheduleEvents.Remove(due);
+                return due;
+            }
         }
         /// <summary>
         /// Every shorter overload ends up here. The defaults are: values null, priority Low,

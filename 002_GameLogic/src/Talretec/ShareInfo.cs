@@ -55,5 +55,12 @@ namespace GameLogic.Talretec
         {
             return IsFlagSet(_shareAwardVector, pAwardType);
         }
+        /// <summary>
+        /// 第(pType - 1)位是否为1
+        /// </summary>
+        private static bool IsFlagSet(int pVector, int pType)
+        {
+            return ((pVector >> (pType - 1)) & 1) == 1;
+        }
     }
 }

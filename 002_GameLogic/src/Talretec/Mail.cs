@@ -1,0 +1,9 @@
+namespace GameLogic.Talretec
+{
+    /// <summary>
+    /// 邮件（MailInfo的列表项）
+    /// </summary>
+    public class Mail
+    {
+    }
+}
