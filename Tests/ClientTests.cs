@@ -144,11 +144,11 @@ namespace Tests
         {
             public readonly MemoryStream Bytes = new MemoryStream();
             public readonly StringBuilder Text = new StringBuilder();
-            public readonly ManualResetEvent Disconnected = new ManualResetEvent(false);
+            public readonly ManualResetEvent PeerClosed = new ManualResetEvent(false);
 
             public RecordingClient(int port) : base("127.0.0.1", port)
             {
-                OnDisconnected += () => Disconnected.Set();
+                OnDisconnected += () => PeerClosed.Set();
             }
 
             protected override void ProcessBytes(byte[] bytes)
@@ -187,7 +187,7 @@ namespace Tests
             peer.Close();
             listener.Stop();
 
-            Assert.True(client.Disconnected.WaitOne(5000));
+            Assert.True(client.PeerClosed.WaitOne(5000));
             Assert.Equal(answer, client.Bytes.ToArray());
             Assert.Equal("名将", client.Text.ToString());
         }

@@ -44,16 +44,67 @@ namespace Tests
 
             Assert.Equal(GameDefine.GameWorkingStatus.None, logic.GameStatus);
             logic.Start(new ConfigTalretec());
-            for (int i = 0; i < 100 && logic.Filtered.Count < 5; i++)
-            {
-                Thread.Sleep(100);
-            }
+            WaitFor(() => logic.Filtered.Count == 5);
             Assert.Equal(GameDefine.GameWorkingStatus.Running, logic.GameStatus);
             logic.CloseThread();
 
             Assert.Equal(GameDefine.GameWorkingStatus.Stopped, logic.GameStatus);
             Assert.Equal(new[] { GameDefine.EVENT_TYPE.Mission, GameDefine.EVENT_TYPE.Tech, GameDefine.EVENT_TYPE.Share, GameDefine.EVENT_TYPE.Build }, logic.Worked.ToArray());
             Assert.Equal(new[] { GameDefine.EVENT_TYPE.Mission, GameDefine.EVENT_TYPE.Tech, GameDefine.EVENT_TYPE.Share, GameDefine.EVENT_TYPE.Pk, GameDefine.EVENT_TYPE.Build }, logic.Filtered.ToArray());
+        }
+
+        private sealed class LoginLogic : QqLogic
+        {
+            private readonly bool _next;
+            public string EnterServerToken;
+
+            public LoginLogic(bool next)
+            {
+                _next = next;
+            }
+
+            protected override bool Prepare(ref string netToken, ref bool next)
+            {
+                netToken = "prepared";
+                next = _next;
+                return true;
+            }
+
+            protected override bool Login(string verifiedToken, ref string netToken)
+            {
+                return false;
+            }
+
+            protected override bool EnterServer(ref string netToken)
+            {
+                EnterServerToken = netToken;
+                return true;
+            }
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 150 && !condition(); i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        [Fact]
+        public void LoginStagesFailOrAreSkippedByPrepare()
+        {
+            LoginLogic failing = new LoginLogic(true);
+            failing.Start(new ConfigTalretec());
+            WaitFor(() => failing.GameStatus == GameDefine.GameWorkingStatus.LoginFailed);
+            Assert.Equal(GameDefine.GameWorkingStatus.LoginFailed, failing.GameStatus);
+            Assert.Null(failing.EnterServerToken);
+
+            LoginLogic skipping = new LoginLogic(false);
+            skipping.Start(new ConfigTalretec());
+            WaitFor(() => skipping.GameStatus == GameDefine.GameWorkingStatus.Running);
+            skipping.CloseThread();
+            Assert.Equal("prepared", skipping.EnterServerToken);
+            Assert.Equal(GameDefine.GameWorkingStatus.Stopped, skipping.GameStatus);
         }
 
         [Fact]
