@@ -45,11 +45,13 @@ namespace Tests
             Log log = new Log(Path.Combine(dir, "error.log"), Path.Combine(dir, "debug.log"));
             List<string> shown = new List<string>();
             Color shownColor = Color.Empty;
-            log.LoggerEventHandler.OnShowLog += (line, color) => { shown.Add(line); shownColor = color; };
+            ManualResetEvent firstShown = new ManualResetEvent(false);
+            log.LoggerEventHandler.OnShowLog += (line, color) => { shown.Add(line); shownColor = color; firstShown.Set(); };
             log.IsOutputToFile = true;
 
             log.Trace("hidden debug");
             log.AddLine("first", "Castle", Define.ComponentType.Politic, Define.ErrorType.Error);
+            Assert.True(firstShown.WaitOne(5000));
             log.IsShowDebugLine = true;
             Assert.True(log.IsTraceEnabled);
             log.Trace("shown debug");

@@ -94,14 +94,11 @@ namespace Tools.Log
             get { return _loggerEvent.IsShowDebugLine; }
         }
         /// <summary>
-        /// 记录一行Debug信息（仅当IsShowDebugLine时）
+        /// 记录一行Debug信息（写出时IsShowDebugLine才写入Debug日志文件）
         /// </summary>
         public void Trace(string line)
         {
-            if (IsTraceEnabled)
-            {
-                _loggerEvent.Enqueue(new LoggerMessage(line, "", Define.ComponentType.User, Define.ErrorType.Ok, Color.Gray, true));
-            }
+            _loggerEvent.Enqueue(new LoggerMessage(line, "", Define.ComponentType.User, Define.ErrorType.Ok, Color.Gray, true));
         }
         public void AddLine(string line, string component, Define.ComponentType componentType, Define.ErrorType errorType)
         {

@@ -100,7 +100,10 @@ namespace Tools.Log
                         + (message.Component == "" ? "" : message.Component + ": ") + message.Message;
                     if (message.IsDebug)
                     {
-                        File.AppendAllText(_fileDebugLog, line + Environment.NewLine);
+                        if (_isShowDebugLine)
+                        {
+                            File.AppendAllText(_fileDebugLog, line + Environment.NewLine);
+                        }
                         continue;
                     }
                     OnShowLog?.Invoke(line, message.Color);
