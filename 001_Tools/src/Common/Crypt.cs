@@ -63,11 +63,16 @@ namespace Tools.Common
 
         #region DES加解密
         /// <summary>
-        /// 由salt得到DES密钥（salt的MD5前8字节）
+        /// 由salt得到DES密钥（salt的MD5前8字节）；IV由uuid同样得到
         /// </summary>
         public static byte[] GetKey(string salt)
         {
-            return First8Bytes(salt);
+            using (MD5 md5 = MD5.Create())
+            {
+                byte[] key = new byte[8];
+                Array.Copy(md5.ComputeHash(Encoding.UTF8.GetBytes(salt)), key, 8);
+                return key;
+            }
         }
 
         /// <summary>
@@ -76,7 +81,7 @@ namespace Tools.Common
         public static string Encrypt(string source, byte[] key, string uuid)
         {
             using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
-            using (ICryptoTransform encryptor = des.CreateEncryptor(key, First8Bytes(uuid)))
+            using (ICryptoTransform encryptor = des.CreateEncryptor(key, GetKey(uuid)))
             {
                 byte[] input = Encoding.UTF8.GetBytes(source);
                 return BitConverter.ToString(encryptor.TransformFinalBlock(input, 0, input.Length)).Replace("-", "");
@@ -94,19 +99,9 @@ namespace Tools.Common
                 input[i] = Convert.ToByte(source.Substring(i * 2, 2), 16);
             }
             using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
-            using (ICryptoTransform decryptor = des.CreateDecryptor(key, First8Bytes(uuid)))
+            using (ICryptoTransform decryptor = des.CreateDecryptor(key, GetKey(uuid)))
             {
                 return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(input, 0, input.Length));
-            }
-        }
-
-        private static byte[] First8Bytes(string text)
-        {
-            using (MD5 md5 = MD5.Create())
-            {
-                byte[] key = new byte[8];
-                Array.Copy(md5.ComputeHash(Encoding.UTF8.GetBytes(text)), key, 8);
-                return key;
             }
         }
         #endregion
