@@ -116,6 +116,16 @@ namespace Tests
             Assert.Equal("常规官城=1", TalretecDefine.CREATE_CASTLE_TYPE[0]);
             Assert.Equal("玉泉", TalretecDefine.DUPLICATE_SOUTH_LEVEL_BROADCAST[37016]);
             Assert.Equal(new[] { "a", "b=c" }, TalretecDefine.StringTokenize("a;b=c", ";", ":"));
+            Assert.Equal("重新登录", GameDefine.GAME_STATUS_NAME[(int)GameDefine.GameWorkingStatus.Relogining]);
+        }
+
+        [Fact]
+        public void HeroPropertySumsItsParts()
+        {
+            HeroProperty property = new HeroProperty { AttackOriginal = 100, AttackIncrease = 20, AttackStar = 3, AttackDanIncrease = 4, AgilityOriginal = 50, LeadOriginal = 80, LeadIncrease = 15 };
+            Assert.Equal(127, property.Attack);
+            Assert.Equal(50, property.Agility);
+            Assert.Equal(95, property.Lead);
         }
 
         [Fact]
@@ -125,7 +135,7 @@ namespace Tests
             Assert.EndsWith("common/tencent_shuoshuo.php?shuosh_id=9", TalretecDefine.UrlShare("9"));
             Assert.Equal(284, TalretecDefine.GetArmyGoUseFood(3, 150, 2));
             Assert.Equal(294, TalretecDefine.GetGroupResourceGiveWoodUnit(3));
-            Assert.Equal(294, TalretecDefine.GetGroupResourceGiveFoodUnit(3));
+            Assert.Equal(147, TalretecDefine.GetGroupResourceGiveFoodUnit(3));
             Assert.Equal(294, TalretecDefine.GetGroupResourceGiveIronUnit(3));
         }
 

@@ -98,12 +98,9 @@ namespace GameLogic
             return GROUP_RESOURCE_GIVE_WOOD_UNIT * pLevel;
         }
 
-        /// <summary>
-        /// Returns the wood unit for the same level, so food and wood always agree here.
-        /// </summary>
         public static int GetGroupResourceGiveFoodUnit(int pLevel)
         {
-            return GetGroupResourceGiveWoodUnit(pLevel);
+            return GROUP_RESOURCE_GIVE_FOOD_UNIT * pLevel;
         }
 
         /// <summary>

@@ -49,10 +49,10 @@ namespace GameLogic.Talretec
         public int DefenceDanIncrease { get => _defenceDanIncrease; set => _defenceDanIncrease = value; }
         public int IntelligenceDanIncrease { get => _intelligenceDanIncrease; set => _intelligenceDanIncrease = value; }
         public int AgilityDanIncrease { get => _agilityDanIncrease; set => _agilityDanIncrease = value; }
-        public int Attack { get; }
-        public int Defence { get; }
-        public int Intelligence { get; }
-        public int Agility { get; }
+        public int Attack { get => _attackOriginal + _attackIncrease + _attackStar + _attackDanIncrease; }
+        public int Defence { get => _defenceOriginal + _defenceIncrease + _defenceStar + _defenceDanIncrease; }
+        public int Intelligence { get => _intelligenceOriginal + _intelligenceIncrease + _intelligenceStar + _intelligenceDanIncrease; }
+        public int Agility { get => _agilityOriginal + _agilityIncrease + _agilityStar + _agilityDanIncrease; }
         /// <summary>
         /// Sums only the two lead fields, so 80 + 15 gives 95. The addition is unchecked, so an
         /// overflow wraps rather than throws.
