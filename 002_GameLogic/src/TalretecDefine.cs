@@ -198,12 +198,12 @@ namespace GameLogic
             // this partial class the order of those initialisers is unspecified. If this body
             // throws, every later access raises TypeInitializationException.
             TalretecProcess.Startup();
-            old_acctor_mc();
+            LoadTownRelations();
         }
         /// <summary>
         /// 读取程序集旁的城镇关系文件
         /// </summary>
-        private static void old_acctor_mc()
+        private static void LoadTownRelations()
         {
             _townRelationList.AddRange(TownRelation.Load(Path.Combine(Path.GetDirectoryName(typeof(TalretecDefine).Assembly.Location), "TownRelation.txt")));
         }

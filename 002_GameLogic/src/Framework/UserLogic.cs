@@ -54,7 +54,7 @@ namespace GameLogic.Framework
         /// Status starts at None until a run sets it.
         /// </summary>
         protected GameDefine.GameWorkingStatus _gameStatus = GameDefine.GameWorkingStatus.None;
-        private List<ScheduleEvent> _gameScheduleEvents = new System.Collections.Generic.List<ScheduleEvent>();
+        private List<ScheduleEvent> _gameScheduleEvents = new List<ScheduleEvent>();
         public bool GameScheduleStart { get { return _gameScheduleStart; } set { _gameScheduleStart = value; } }
 
         protected List<WaitStatus> _waitStatusList = new List<WaitStatus>();

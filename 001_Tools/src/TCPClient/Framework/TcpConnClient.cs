@@ -16,7 +16,7 @@ namespace Tools.TCPClient.Framework
         private NetworkStream ns;
 
         private bool requestExit;
-        private System.Threading.Thread workerRevcThread;
+        private System.Threading.Thread workerRecvThread;
         private string _host4Reg;
         private string _host4;
         protected Queue<string> _queueContent;
@@ -52,9 +52,9 @@ namespace Tools.TCPClient.Framework
         {
             tcpClient.Connect(_host4, _port4);
             ns = tcpClient.GetStream();
-            workerRevcThread = new System.Threading.Thread(RecvProcess);
-            workerRevcThread.IsBackground = true;
-            workerRevcThread.Start();
+            workerRecvThread = new System.Threading.Thread(RecvProcess);
+            workerRecvThread.IsBackground = true;
+            workerRecvThread.Start();
         }
 
         public void Send(byte[] bytes)
